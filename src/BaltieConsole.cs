@@ -51,11 +51,11 @@ namespace BaltieProject
         {
             XConsoleUtility.Write("Zadej číslo:");
             // Convert.ToSingle parses with the current culture, so the decimal separator must
-            // match it. Text that is not a number throws FormatException, which Main prints; an
-            // empty line converts to 0.
+            // match it. Text that is not a number, an empty line too, throws FormatException, which
+            // Main prints; only the end of input (null) converts to 0.
             float a = Convert.ToSingle(Console.ReadLine());
-            // Zero and negative numbers both take the else branch.
-            if (a > 0)
+            // Negative numbers take the else branch.
+            if (a >= 0)
             {
                 double b = Math.Sqrt(a);
                 Console.WriteLine(Math.Round(b, 2) + " je výsledek.");

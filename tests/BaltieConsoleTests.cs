@@ -9,6 +9,7 @@ namespace BaltieProject.Tests
         [Theory]
         [InlineData("2", "1.41 je výsledek.")]
         [InlineData("-4", "Nelze vypočítat.")]
+        [InlineData("0", "0 je výsledek.")]
         [InlineData("abc", "System.FormatException")]
         public void AnswersTypedLine(string line, string expected)
         {
